@@ -1,0 +1,9 @@
+namespace torneTec.Visualization.Layouter
+{
+  /// <summary>
+  /// A layout document, as created by an <see cref="ILayoutDocumentFactory"/>.
+  /// </summary>
+  public interface ILayoutDocument
+  {
+  }
+}
