@@ -21,7 +21,7 @@ namespace torneTec.Visualization.Layouter.Tests
       Assert.Empty(ids.GroupBy(id => id.Value).Where(g => g.Count() > 1).Select(g => string.Join("=", g.Select(id => id.Key))));
       Assert.Equal(
         new[] { nameof(XDeskLayouterCmdIDs.ID_SWITCH_DATASOURCE_START), nameof(XDeskLayouterCmdIDs.ID_SWITCH_DATASOURCE_END) },
-        ids.Where(id => id.Value >= XDeskLayouterCmdIDs.ID_SWITCH_DATASOURCE_START && id.Value <= XDeskLayouterCmdIDs.ID_SWITCH_DATASOURCE_END).Select(id => id.Key).OrderByDescending(name => name));
+        ids.Where(id => id.Value >= XDeskLayouterCmdIDs.ID_SWITCH_DATASOURCE_START && id.Value <= XDeskLayouterCmdIDs.ID_SWITCH_DATASOURCE_END).OrderBy(id => id.Value).Select(id => id.Key));
     }
   }
 }
